@@ -1,0 +1,9 @@
+namespace Ace.Core
+{
+    /// <summary>
+    /// Handed to the initialise step once the services are built.
+    /// </summary>
+    public interface IApplicationInitialiser
+    {
+    }
+}

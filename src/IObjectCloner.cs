@@ -1,0 +1,12 @@
+namespace Ace
+{
+    /// <summary>
+    /// Makes deep and shallow copies of values.
+    /// </summary>
+    public interface IObjectCloner
+    {
+        object DeepClone(object value);
+
+        object ShallowClone(object value);
+    }
+}
