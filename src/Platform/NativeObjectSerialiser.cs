@@ -20,9 +20,9 @@ namespace Ace.Platform
 
         public object Deserialise(Type type, string data)
         {
-            using (StringReader writer = new StringReader(data))
+            using (StringReader stringReader = new StringReader(data))
             {
-                using (JsonTextReader reader = new JsonTextReader(writer))
+                using (JsonTextReader reader = new JsonTextReader(stringReader))
                 {
                     // The type argument drives what Newtonsoft builds; the result may still need a
                     // cast by the caller.
@@ -35,9 +35,9 @@ namespace Ace.Platform
         {
             using (StringWriter writer = new StringWriter())
             {
-                using (JsonTextWriter reader = new JsonTextWriter(writer))
+                using (JsonTextWriter jsonWriter = new JsonTextWriter(writer))
                 {
-                    this.serialiser.Serialize(reader, data);
+                    this.serialiser.Serialize(jsonWriter, data);
                     // Read inside the using block, so the text is taken before the writer is
                     // disposed.
                     return writer.ToString();
