@@ -1,7 +1,13 @@
 using Ace.Core;
+using Ace.Hashing;
+using Ace.Http.Native;
+using Ace.Locations;
 using Ace.ResourceLoading;
+using Ace.Tasking;
 using Ace.Tasking.Executor;
+using Ace.Timings;
 using Ace.Timings.Timers;
+using Ace.Unsupported;
 using Ace.Variants;
 using Microsoft.Extensions.DependencyInjection;
 using System.Collections.Generic;
@@ -65,30 +71,30 @@ namespace Ace.Platform
         /// </summary>
         public void Register(IServiceCollection services)
         {
-            services.AddSingleton(typeof(IObjectCloner), typeof(global::Ace.Unsupported.CloneableObjectCloner));
+            services.AddSingleton(typeof(IObjectCloner), typeof(CloneableObjectCloner));
 
             services.AddSingleton(typeof(IObjectSerialiser), typeof(NativeObjectSerialiser));
 
             services.AddSingleton(typeof(IPlatform), typeof(LazyTypeResolvedPlatform));
 
             // Registered so timing features resolve, even though each timer call throws.
-            services.AddSingleton(typeof(IPlatformTimerProvider), typeof(global::Ace.Unsupported.NotImplementedTimerProvider));
+            services.AddSingleton(typeof(IPlatformTimerProvider), typeof(NotImplementedTimerProvider));
 
-            services.AddSingleton(typeof(global::Ace.Hashing.IHashingUtils), typeof(global::Ace.Hashing.WrappedHashingUtils));
+            services.AddSingleton(typeof(IHashingUtils), typeof(WrappedHashingUtils));
 
             // The framework feature registrations follow the platform services, in the same
             // feature order Configure then uses.
-            global::Ace.Http.Native.HttpNativeApplicationBuilderExtensions.AddHttpNative(services);
+            services.AddHttpNative();
 
-            global::Ace.Core.CoreApplicationBuilderExtensions.AddCore(services);
+            services.AddCore();
 
-            global::Ace.Locations.LocationsApplicationBuilderExtensions.AddLocations(services);
+            services.AddLocations();
 
-            global::Ace.ResourceLoading.ResourceLoadingNativeApplicationBuilderExtensions.AddResourceLoadingNative(services);
+            services.AddResourceLoadingNative();
 
-            global::Ace.Variants.VariantsApplicationBuilderExtensions.AddVariants(services);
+            services.AddVariants();
 
-            global::Ace.Timings.TimingsApplicationBuilderExtensions.AddTimings(services);
+            services.AddTimings();
         }
 
         /// <summary>
@@ -98,19 +104,19 @@ namespace Ace.Platform
         public void Configure(IApplicationConfigurator applicationConfigurator)
         {
 
-            global::Ace.Core.CoreApplicationBuilderExtensions.ConfigureCore(applicationConfigurator);
+            applicationConfigurator.ConfigureCore();
 
-            global::Ace.Locations.LocationsApplicationBuilderExtensions.ConfigureLocations(applicationConfigurator);
+            applicationConfigurator.ConfigureLocations();
 
-            global::Ace.ResourceLoading.ResourceLoadingApplicationBuilderExtensions.ConfigureResourceLoading(applicationConfigurator);
+            applicationConfigurator.ConfigureResourceLoading();
 
-            global::Ace.Variants.VariantsApplicationBuilderExtensions.ConfigureVariants(applicationConfigurator);
+            applicationConfigurator.ConfigureVariants();
 
             // A synchronous executor means queued work completes before the call that queued it
             // returns.
-            global::Ace.Tasking.TaskingApplicationBuilderExtensions.ConfigureTaskingWithExecutor(applicationConfigurator, w => new SynchronousTaskExecutor());
+            applicationConfigurator.ConfigureTaskingWithExecutor(w => new SynchronousTaskExecutor());
 
-            global::Ace.Timings.TimingsApplicationBuilderExtensions.ConfigureTimings(applicationConfigurator);
+            applicationConfigurator.ConfigureTimings();
         }
 
         /// <summary>
