@@ -114,7 +114,7 @@ namespace Ace.Platform
 
             // A synchronous executor means queued work completes before the call that queued it
             // returns.
-            applicationConfigurator.ConfigureTaskingWithExecutor(w => new SynchronousTaskExecutor());
+            applicationConfigurator.ConfigureTaskingWithExecutor(serviceProvider => new SynchronousTaskExecutor());
 
             applicationConfigurator.ConfigureTimings();
         }
