@@ -1,5 +1,3 @@
-using Ace;
-
 namespace Ace.Unsupported
 {
     using System;
@@ -11,9 +9,9 @@ namespace Ace.Unsupported
     {
         public object DeepClone(object value)
         {
-            if (value is ICloneable)
+            if (value is ICloneable cloneable)
             {
-                return (value as ICloneable).Clone();
+                return cloneable.Clone();
             }
 
             // Any value not implementing ICloneable, including null, ends here.
@@ -22,9 +20,9 @@ namespace Ace.Unsupported
 
         public object ShallowClone(object value)
         {
-            if (value is ICloneable)
+            if (value is ICloneable cloneable)
             {
-                return (value as ICloneable).Clone();
+                return cloneable.Clone();
             }
 
             throw new NotImplementedException();
