@@ -27,7 +27,7 @@ namespace Ace
         }
 
 
-        [ScriptNameAttribute(PreserveCase = true)]
+        [ScriptName(PreserveCase = true)]
         public Dictionary<string, object> Build()
         {
             return this.manifest;

@@ -1,6 +1,5 @@
 // Stand-in for the framework's Ace.Core feature package: the platform registers and configures it, but
 // no file here names a service of its own, so each method does nothing.
-using Ace.Core;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace Ace.Core
